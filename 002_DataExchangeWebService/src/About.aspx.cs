@@ -1,0 +1,15 @@
+using System;
+
+namespace DataExchangeWebService
+{
+    public partial class About : System.Web.UI.Page
+    {
+        /// <summary>
+        /// Nothing is set up on load; the page's content comes entirely from its markup.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

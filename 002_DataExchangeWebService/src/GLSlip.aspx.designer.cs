@@ -1,0 +1,11 @@
+namespace DataExchangeWebService
+{
+    public partial class GLSlip
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.Button Button1;
+
+        protected global::System.Web.UI.WebControls.TextBox TextBox1;
+    }
+}

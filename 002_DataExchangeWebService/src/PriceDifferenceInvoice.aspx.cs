@@ -1,0 +1,80 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using DataExchangeWebService.DataExchangeWebServiceStub;
+using System.ServiceModel.Description;
+
+namespace DataExchangeWebService
+{
+    public partial class PriceDifferenceInvoice : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+            // A new client is built on every request, so the button handler always has one; the
+            // name must match a configured endpoint.
+            myService = new DataExchangeWebService.DataExchangeWebServiceStub.DataExchangeWebServicePortTypeClient("DataExchangeWebServiceHttpSoap11Endpoint");
+            MyEndpointBehavior myEndpointBehavior = new MyEndpointBehavior();
+            myService.Endpoint.Behaviors.Add(myEndpointBehavior);
+        }
+        private DataExchangeWebServicePortTypeClient myService = null;
+
+        protected void Button1_Click(object sender, EventArgs e)
+        {
+            DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceHeader dd = new DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceHeader();
+            // The sample warehouse, department and account code depend on which password is set in
+            // ProjectGlobals.
+            if (ProjectGlobals.Password == "<password>")
+            {
+                dd.orgUnit = "01";
+                dd.wareHouse = "01.01.01";
+                dd.department = "0";
+                dd.arpCode = "120.H.0000043";
+            }
+            else
+            {
+                dd.orgUnit = "01";
+                dd.wareHouse = "01.01.02";
+                dd.department = "01";
+                dd.arpCode = "TWO_002";
+            }
+            dd.authCode = "auth";
+            dd.auxilCode = "auth";
+            dd.documentNr = "doc nr";
+            dd.documentTrackingNr = "docTrkNr";
+            dd.footnote = "foot note";
+            dd.slipYear = 2013;
+            dd.slipYearSpecified = true;
+            dd.slipMonth = 12;
+            dd.slipMonthSpecified = true;
+            dd.slipDay = 24;
+            dd.slipDaySpecified = true;
+
+            DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceLines lines_0 = new DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceLines();
+            lines_0.itemCode = "MAL1";
+            lines_0.amount = 100;
+            // The amount is only sent because its Specified flag is set.
+            lines_0.amountSpecified = true;
+
+            lines_0.sourceInvoceNumber = "130027165345737";
+
+            DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceLines[] lines = new DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceLines[]{
+            
+            lines_0
+
+            };
+            dd.lines = lines;
+
+            // Firm and period are passed as literals here, not read from ProjectGlobals.
+            ExchangeResult result = myService.createPriceDifferenceInvoice(1, 1, "TRTR", dd);
+            bool wsResult = result.successful;
+            string errMessage = result.errorMessage;
+            // Shows the error message, the success flag and the key the service returned, one per
+            // line.
+            TextBox1.Text = errMessage + "\n" + wsResult + "\n" + result.primaryKey;
+
+        }
+
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using DataExchangeWebService.DataExchangeWebServiceStub;
+using System.ServiceModel.Description;
+
+namespace DataExchangeWebService
+{
+    public partial class SalesInvoices : System.Web.UI.Page
+    {
+        private DataExchangeWebServicePortTypeClient myService = null;
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+            // A new client is built on every request, including postbacks, with the same endpoint
+            // configuration name as the other test pages.
+            myService = new DataExchangeWebServiceStub.DataExchangeWebServicePortTypeClient("DataExchangeWebServiceHttpSoap11Endpoint");
+            MyEndpointBehavior m_MyEndpointBehavior = new MyEndpointBehavior();
+            myService.Endpoint.Behaviors.Add(m_MyEndpointBehavior);
+            // cagır has an empty body, so this call does nothing on load.
+            cagır();
+        }
+        void cagır()
+        {
+        }
+
+        protected void Button2_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected void Button3_Click(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace DataExchangeWebService
+{
+    public partial class WebForm1
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.Button Button1;
+
+        protected global::System.Web.UI.WebControls.Button Button2;
+
+        protected global::System.Web.UI.WebControls.Button Button3;
+
+        protected global::System.Web.UI.WebControls.TextBox TextBox1;
+    }
+}
