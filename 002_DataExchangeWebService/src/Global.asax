@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="DataExchangeWebService.Global" Language="C#" %>
