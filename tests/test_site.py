@@ -168,18 +168,17 @@ def sales_invoices_opens():
     assert 'name="Button3"' in browser.body
 
 
-for button, operation in [(2, "createSalesDispatch"), (3, "createSalesInvoice"),
-                          (4, "createSalesDispatch"), (6, "createItem"), (7, "createBankSlip"), (8, "createCheckSlip"),
-                          (9, "createDemandSlip")]:
-    TESTS.append(lambda b=button, o=operation: check_create("SalesInvoiceExchange.aspx", "Button%d" % b, o))
-    TESTS[-1].__name__ = "sales_invoice_exchange_button%d" % button
-TESTS.append(lambda: check_create("SalesInvoiceExchange.aspx", "Button1", "createSalesInvoice", shows_flag=False))
-TESTS[-1].__name__ = "sales_invoice_exchange_button1"
-for button, operation in [(1, "createPurchaseInvoice"), (2, "createPurchaseDispatch"), (3, "createPurchaseInvoice"),
-                          (4, "createPurchaseDispatch"), (5, "createARPCard")]:
-    TESTS.append(lambda b=button, o=operation: check_create("PurchaseInvoiceExchange.aspx", "Button%d" % b, o))
-    TESTS[-1].__name__ = "purchase_invoice_exchange_button%d" % button
-
+# SalesInvoiceExchange's Button1 shows the error message alone.
+for page, button, operation, shows_flag in [
+        ("SalesInvoiceExchange", 1, "createSalesInvoice", False), ("SalesInvoiceExchange", 2, "createSalesDispatch", True),
+        ("SalesInvoiceExchange", 3, "createSalesInvoice", True), ("SalesInvoiceExchange", 4, "createSalesDispatch", True),
+        ("SalesInvoiceExchange", 6, "createItem", True), ("SalesInvoiceExchange", 7, "createBankSlip", True),
+        ("SalesInvoiceExchange", 8, "createCheckSlip", True), ("SalesInvoiceExchange", 9, "createDemandSlip", True),
+        ("PurchaseInvoiceExchange", 1, "createPurchaseInvoice", True), ("PurchaseInvoiceExchange", 2, "createPurchaseDispatch", True),
+        ("PurchaseInvoiceExchange", 3, "createPurchaseInvoice", True), ("PurchaseInvoiceExchange", 4, "createPurchaseDispatch", True),
+        ("PurchaseInvoiceExchange", 5, "createARPCard", True)]:
+    TESTS.append(lambda p=page, b=button, o=operation, f=shows_flag: check_create(p + ".aspx", "Button%d" % b, o, f))
+    TESTS[-1].__name__ = "%s_button%d" % (page, button)
 
 @test
 def price_difference_invoice():
