@@ -60,10 +60,10 @@ def press(page, button):
     return browser.text(), lines[0]
 
 
-def check_create(page, button, operation, shows_flag=True):
-    """A page's create call reaches the stand-in and its answer is shown (its error message alone where shows_flag is false)."""
+def check_create(page, button, operation, shows_flag=True, sent=""):
+    """A page's create call reaches the stand-in, with the line values in sent, and its answer is shown (its error message alone where shows_flag is false)."""
     text, line = press(page, button)
-    assert line.startswith(operation + " user="), line
+    assert line.startswith(operation + " user=") and sent in line, line
     successful = re.search(r"successful=(\w+)", line).group(1)
     error = line.split(" error=", 1)[1]
     assert error in text and (successful in text or not shows_flag), (text, line)
@@ -168,7 +168,9 @@ def sales_invoices_opens():
     assert 'name="Button3"' in browser.body
 
 
-# SalesInvoiceExchange's Button1 shows the error message alone.
+# SalesInvoiceExchange's Button1 shows the error message alone. The line values that a button sets must reach the service.
+SENT = {("SalesInvoiceExchange", 1): " line: vatRatePercent=18 error=", ("SalesInvoiceExchange", 7): " line: bankDebit=5 bankCredit=33 error=",
+        ("SalesInvoiceExchange", 9): " line: vatIncluded=True error="}
 for page, button, operation, shows_flag in [
         ("SalesInvoiceExchange", 1, "createSalesInvoice", False), ("SalesInvoiceExchange", 2, "createSalesDispatch", True),
         ("SalesInvoiceExchange", 3, "createSalesInvoice", True), ("SalesInvoiceExchange", 4, "createSalesDispatch", True),
@@ -177,7 +179,7 @@ for page, button, operation, shows_flag in [
         ("PurchaseInvoiceExchange", 1, "createPurchaseInvoice", True), ("PurchaseInvoiceExchange", 2, "createPurchaseDispatch", True),
         ("PurchaseInvoiceExchange", 3, "createPurchaseInvoice", True), ("PurchaseInvoiceExchange", 4, "createPurchaseDispatch", True),
         ("PurchaseInvoiceExchange", 5, "createARPCard", True)]:
-    TESTS.append(lambda p=page, b=button, o=operation, f=shows_flag: check_create(p + ".aspx", "Button%d" % b, o, f))
+    TESTS.append(lambda p=page, b=button, o=operation, f=shows_flag: check_create(p + ".aspx", "Button%d" % b, o, f, SENT.get((p, b), "")))
     TESTS[-1].__name__ = "%s_button%d" % (page, button)
 
 @test

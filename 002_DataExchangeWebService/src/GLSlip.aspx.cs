@@ -20,6 +20,22 @@ namespace DataExchangeWebService
             // changed once the channel opens.
             myService.Endpoint.Behaviors.Add(myEndpointBehavior);
         }
+
+        /// <summary>
+        /// Releases this request's client once the page is done: closes it, or aborts it where a
+        /// failed call has left it faulted.
+        /// </summary>
+        protected void Page_Unload(object sender, EventArgs e)
+        {
+            if (myService != null && myService.State == System.ServiceModel.CommunicationState.Faulted)
+            {
+                myService.Abort();
+            }
+            else if (myService != null)
+            {
+                myService.Close();
+            }
+        }
         private DataExchangeWebServicePortTypeClient myService = null;
         protected void Button1_Click(object sender, EventArgs e)
         {

@@ -17,6 +17,22 @@ namespace DataExchangeWebService
             MyEndpointBehavior myEndpointBehavior = new MyEndpointBehavior();
             myService.Endpoint.Behaviors.Add(myEndpointBehavior);
         }
+
+        /// <summary>
+        /// Releases this request's client once the page is done: closes it, or aborts it where a
+        /// failed call has left it faulted.
+        /// </summary>
+        protected void Page_Unload(object sender, EventArgs e)
+        {
+            if (myService != null && myService.State == System.ServiceModel.CommunicationState.Faulted)
+            {
+                myService.Abort();
+            }
+            else if (myService != null)
+            {
+                myService.Close();
+            }
+        }
         protected void Button1_Click(object sender, EventArgs e)
         {
             // An empty BasicParams is sent, so no return flags are set and a normal invoice is

@@ -30,6 +30,22 @@ namespace DataExchangeWebService
         }
 
         /// <summary>
+        /// Releases this request's client once the page is done: closes it, or aborts it where a
+        /// failed call has left it faulted.
+        /// </summary>
+        protected void Page_Unload(object sender, EventArgs e)
+        {
+            if (myService != null && myService.State == System.ServiceModel.CommunicationState.Faulted)
+            {
+                myService.Abort();
+            }
+            else if (myService != null)
+            {
+                myService.Close();
+            }
+        }
+
+        /// <summary>
         /// Sends a single-line sales invoice. Only the error message is shown, so a success with an
         /// empty message leaves the box nearly blank.
         /// </summary>
@@ -68,6 +84,7 @@ namespace DataExchangeWebService
             invoiceLine.lineDesc = "E-İhale";
 
             invoiceLine.vatRatePercent = 18;
+            invoiceLine.vatRatePercentSpecified = true;
 
 
             // invoiceLine1 is built, but only invoiceLine goes into the lines array below, so this
@@ -296,6 +313,8 @@ namespace DataExchangeWebService
             invoiceLine.bankAccountCode = "SS";
             invoiceLine.bankDebit = 5;
             invoiceLine.bankCredit = 33;
+            invoiceLine.bankDebitSpecified = true;
+            invoiceLine.bankCreditSpecified = true;
             InvoiceLine[] lines = { invoiceLine };
             invoiceHeader.lines = lines;
             ExchangeResult result = myService.createBankSlip(1, 1, "TRTR", invoiceHeader);
@@ -344,6 +363,7 @@ namespace DataExchangeWebService
             invoiceLine.amount = 100;
             invoiceLine.amountSpecified = true;
             invoiceLine.vatIncluded = true;
+            invoiceLine.vatIncludedSpecified = true;
             InvoiceLine[] lines = { invoiceLine };
             invoiceHeader.lines = lines;
             ExchangeResult result = myService.createDemandSlip(1, 1, "TRTR", invoiceHeader);

@@ -70,15 +70,15 @@ namespace DataExchangeServer
             return Command("SELECT COUNT(*) FROM " + kind + " WHERE code = @p0", code).ExecuteScalar().ToString() != "0";
         }
 
-        private ExchangeResult Log(string operation, string user, string code, ExchangeResult result)
+        private ExchangeResult Log(string operation, string user, string code, ExchangeResult result, string detail = "")
         {
             Console.WriteLine(operation + " user=" + user + " code=" + code + " successful=" + result.successful
-                + " primaryKey=" + result.primaryKey + " error=" + result.errorMessage);
+                + " primaryKey=" + result.primaryKey + detail + " error=" + result.errorMessage);
             return result;
         }
 
         /// <summary>Keeps a record of the kind under its code; refuses an empty or held code, or a reason given by the caller.</summary>
-        private ExchangeResult Create(string operation, string kind, string code, string description, string refusal = null)
+        private ExchangeResult Create(string operation, string kind, string code, string description, string refusal = null, string detail = "")
         {
             string user = Authenticate(operation);
             if (refusal == null && String.IsNullOrEmpty(code))
@@ -91,15 +91,24 @@ namespace DataExchangeServer
             }
             if (refusal != null)
             {
-                return Log(operation, user, code, new ExchangeResult { successful = false, errorMessage = refusal });
+                return Log(operation, user, code, new ExchangeResult { successful = false, errorMessage = refusal }, detail);
             }
             Command("INSERT INTO " + kind + " (code, description) VALUES (@p0, @p1)", code, description).ExecuteNonQuery();
-            return Log(operation, user, code, new ExchangeResult { successful = true, errorMessage = "", primaryKey = Convert.ToInt32(Command("SELECT last_insert_rowid()").ExecuteScalar()) });
+            return Log(operation, user, code, new ExchangeResult { successful = true, errorMessage = "", primaryKey = Convert.ToInt32(Command("SELECT last_insert_rowid()").ExecuteScalar()) }, detail);
         }
 
+        /// <summary>Logs, for each line, the VAT and bank values that reached the service (those whose Specified flag came true).</summary>
         private ExchangeResult CreateSlip(string operation, string kind, InvoiceHeader slip)
         {
-            return Create(operation, kind, slip == null ? null : slip.documentNr, slip == null ? null : slip.description);
+            string detail = "";
+            foreach (var line in slip == null || slip.lines == null ? new InvoiceLine[0] : slip.lines)
+            {
+                detail += " line:" + (line == null ? "" : (line.vatRatePercentSpecified ? " vatRatePercent=" + line.vatRatePercent : "")
+                    + (line.vatIncludedSpecified ? " vatIncluded=" + line.vatIncluded : "")
+                    + (line.bankDebitSpecified ? " bankDebit=" + line.bankDebit : "")
+                    + (line.bankCreditSpecified ? " bankCredit=" + line.bankCredit : ""));
+            }
+            return Create(operation, kind, slip == null ? null : slip.documentNr, slip == null ? null : slip.description, null, detail);
         }
 
         private bool Rename(string operation, string kind, string oldCode, string newCode, string description)
