@@ -8,7 +8,7 @@ dotnet build tests/ClientCheck/ClientCheck.csproj
 log=$(mktemp -d)
 mono stubs/DataExchangeServer/bin/DataExchangeServer.exe > "$log/service.log" 2>&1 &
 service=$!
-(cd 002_DataExchangeWebService/src && exec mono bin/xspx.exe --port 8080 --nonstop --root .) > "$log/site.log" 2>&1 &
+(cd DataExchangeWebService && exec mono bin/xspx.exe --port 8080 --nonstop --root .) > "$log/site.log" 2>&1 &
 site=$!
 trap 'kill $service $site' EXIT
 python3 tests/test_site.py "$log/service.log"
