@@ -61,8 +61,6 @@ namespace DataExchangeWebService.DataExchangeWebServiceStub {
         
         private string wareHouseField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public string arpCode {
             get {
@@ -349,31 +347,10 @@ namespace DataExchangeWebService.DataExchangeWebServiceStub {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                    while ((object.ReferenceEquals(handler, handler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                    while ((object.ReferenceEquals(handler, handler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

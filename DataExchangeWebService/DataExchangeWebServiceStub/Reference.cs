@@ -61,8 +61,6 @@ namespace DataExchangeWebService.DataExchangeWebServiceStub {
         
         private bool vatRatePercentFieldSpecified;
         
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public string GLCode {
@@ -376,31 +374,10 @@ namespace DataExchangeWebService.DataExchangeWebServiceStub {
         }
 
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
