@@ -105,9 +105,8 @@ namespace DataExchangeWebService
             // reads it.
             ExchangeResult result = myService.createGLSlip(1, ProjectGlobals.Period, "TRTR", slip);
 
-            bool wsResult = result.successful;
             string errMessage = result.errorMessage;
-            // Only the error message is shown; the success flag is read but not displayed.
+            // Only the error message is shown, not the success flag.
             TextBox1.Text = errMessage + "\n";
         }
     }

@@ -38,34 +38,34 @@ namespace DataExchangeWebService
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceHeader dd = new DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceHeader();
+            DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceHeader header = new DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceHeader();
             // The sample warehouse, department and account code depend on which password is set in
             // ProjectGlobals.
             if (ProjectGlobals.Password == "<password>")
             {
-                dd.orgUnit = "01";
-                dd.wareHouse = "01.01.01";
-                dd.department = "0";
-                dd.arpCode = "120.H.0000043";
+                header.orgUnit = "01";
+                header.wareHouse = "01.01.01";
+                header.department = "0";
+                header.arpCode = "120.H.0000043";
             }
             else
             {
-                dd.orgUnit = "01";
-                dd.wareHouse = "01.01.02";
-                dd.department = "01";
-                dd.arpCode = "TWO_002";
+                header.orgUnit = "01";
+                header.wareHouse = "01.01.02";
+                header.department = "01";
+                header.arpCode = "TWO_002";
             }
-            dd.authCode = "auth";
-            dd.auxilCode = "auth";
-            dd.documentNr = "doc nr";
-            dd.documentTrackingNr = "docTrkNr";
-            dd.footnote = "foot note";
-            dd.slipYear = 2013;
-            dd.slipYearSpecified = true;
-            dd.slipMonth = 12;
-            dd.slipMonthSpecified = true;
-            dd.slipDay = 24;
-            dd.slipDaySpecified = true;
+            header.authCode = "auth";
+            header.auxilCode = "auth";
+            header.documentNr = "doc nr";
+            header.documentTrackingNr = "docTrkNr";
+            header.footnote = "foot note";
+            header.slipYear = 2013;
+            header.slipYearSpecified = true;
+            header.slipMonth = 12;
+            header.slipMonthSpecified = true;
+            header.slipDay = 24;
+            header.slipDaySpecified = true;
 
             DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceLines lines_0 = new DataExchangeWebService.DataExchangeWebServiceStub.PriceDiffInvoiceLines();
             lines_0.itemCode = "MAL1";
@@ -80,10 +80,10 @@ namespace DataExchangeWebService
             lines_0
 
             };
-            dd.lines = lines;
+            header.lines = lines;
 
             // Firm and period are passed as literals here, not read from ProjectGlobals.
-            ExchangeResult result = myService.createPriceDifferenceInvoice(1, 1, "TRTR", dd);
+            ExchangeResult result = myService.createPriceDifferenceInvoice(1, 1, "TRTR", header);
             bool wsResult = result.successful;
             string errMessage = result.errorMessage;
             // Shows the error message, the success flag and the key the service returned, one per

@@ -25,8 +25,8 @@ namespace DataExchangeWebService
             // The behavior must be added before the first operation call, because WCF opens the
             // channel on that call and the endpoint's behavior list cannot be changed once it is
             // open.
-            MyEndpointBehavior m_MyEndpointBehavior = new MyEndpointBehavior();
-            myService.Endpoint.Behaviors.Add(m_MyEndpointBehavior);
+            MyEndpointBehavior myEndpointBehavior = new MyEndpointBehavior();
+            myService.Endpoint.Behaviors.Add(myEndpointBehavior);
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace DataExchangeWebService
             invoiceLine.amount = 5;
             invoiceLine.amountSpecified = true;
             invoiceLine.GLCode = "741.01.01.01.001";
-            invoiceLine.type = 0;
+            invoiceLine.type = ProjectGlobals.Malzeme;
             invoiceLine.typeSpecified = true;
             invoiceLine.unitPrice = 228.209;
             invoiceLine.unitPriceSpecified = true;
@@ -237,10 +237,10 @@ namespace DataExchangeWebService
             InvoiceLine[] lines = { invoiceLine, invoiceLine1 };
             invoiceHeader.lines = lines;
             ExchangeResult result = myService.createSalesInvoice(1, 1, "TRTR", invoiceHeader, basicParams);
-            bool a = result.successful;
-            string b = result.errorMessage;
+            bool wsResult = result.successful;
+            string errMessage = result.errorMessage;
             // Output order is error message, success flag, primary key, one per line.
-            TextBox1.Text = b + "\n" + a + "\n" + result.primaryKey;
+            TextBox1.Text = errMessage + "\n" + wsResult + "\n" + result.primaryKey;
         }
 
         /// <summary>
@@ -276,9 +276,9 @@ namespace DataExchangeWebService
             InvoiceLine[] lines = { invoiceLine };
             invoiceHeader.lines = lines;
             ExchangeResult result = myService.createSalesDispatch(1, 1, "TRTR", invoiceHeader, basicParams);
-            bool a = result.successful;
-            string b = result.errorMessage;
-            TextBox1.Text = b + "\n" + a + "\n" + result.primaryKey;
+            bool wsResult = result.successful;
+            string errMessage = result.errorMessage;
+            TextBox1.Text = errMessage + "\n" + wsResult + "\n" + result.primaryKey;
 
         }
 
@@ -293,9 +293,9 @@ namespace DataExchangeWebService
             invoiceHeader.auxilCode = "auxil";
             invoiceHeader.description = "services services";
             ExchangeResult result = myService.createItem(1, 1, "TRTR", invoiceHeader);
-            bool a = result.successful;
-            string b = result.errorMessage;
-            TextBox1.Text = b + "\n" + a + "\n" + result.primaryKey;
+            bool wsResult = result.successful;
+            string errMessage = result.errorMessage;
+            TextBox1.Text = errMessage + "\n" + wsResult + "\n" + result.primaryKey;
         }
 
         /// <summary>
@@ -318,9 +318,9 @@ namespace DataExchangeWebService
             InvoiceLine[] lines = { invoiceLine };
             invoiceHeader.lines = lines;
             ExchangeResult result = myService.createBankSlip(1, 1, "TRTR", invoiceHeader);
-            bool a = result.successful;
-            string b = result.errorMessage;
-            TextBox1.Text = b + "\n" + a + "\n" + result.primaryKey;
+            bool wsResult = result.successful;
+            string errMessage = result.errorMessage;
+            TextBox1.Text = errMessage + "\n" + wsResult + "\n" + result.primaryKey;
         }
 
         /// <summary>
@@ -335,9 +335,9 @@ namespace DataExchangeWebService
             invoiceHeader.department = "01";
             invoiceHeader.orgUnit = "01";
             ExchangeResult result = myService.createCheckSlip(1, 1, "TRTR", invoiceHeader);
-            bool a = result.successful;
-            string b = result.errorMessage;
-            TextBox1.Text = b + "\n" + a + "\n" + result.primaryKey;
+            bool wsResult = result.successful;
+            string errMessage = result.errorMessage;
+            TextBox1.Text = errMessage + "\n" + wsResult + "\n" + result.primaryKey;
         }
 
         /// <summary>
@@ -367,9 +367,9 @@ namespace DataExchangeWebService
             InvoiceLine[] lines = { invoiceLine };
             invoiceHeader.lines = lines;
             ExchangeResult result = myService.createDemandSlip(1, 1, "TRTR", invoiceHeader);
-            bool a = result.successful;
-            string b = result.errorMessage;
-            TextBox1.Text = b + "\n" + a + "\n" + result.primaryKey;
+            bool wsResult = result.successful;
+            string errMessage = result.errorMessage;
+            TextBox1.Text = errMessage + "\n" + wsResult + "\n" + result.primaryKey;
         }
         /// <summary>
         /// This handler has an empty body, so a click on Button5 causes only a postback.

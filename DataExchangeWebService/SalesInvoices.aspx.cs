@@ -16,8 +16,8 @@ namespace DataExchangeWebService
             // A new client is built on every request, including postbacks, with the same endpoint
             // configuration name as the other test pages.
             myService = new DataExchangeWebServiceStub.DataExchangeWebServicePortTypeClient("DataExchangeWebServiceHttpSoap11Endpoint");
-            MyEndpointBehavior m_MyEndpointBehavior = new MyEndpointBehavior();
-            myService.Endpoint.Behaviors.Add(m_MyEndpointBehavior);
+            MyEndpointBehavior myEndpointBehavior = new MyEndpointBehavior();
+            myService.Endpoint.Behaviors.Add(myEndpointBehavior);
             // cagır has an empty body, so this call does nothing on load.
             cagır();
         }

@@ -12,14 +12,14 @@ namespace DataExchangeWebService
 {
     public partial class WebForm1 : System.Web.UI.Page
     {
-        // // kullanýlacak referans nesnemizi tanýmlýyoruz.
+        // kullanılacak referans nesnemizi tanımlıyoruz.
         private DataExchangeWebServicePortTypeClient myService = null; 
 
         protected void Page_Load(object sender, EventArgs e)
         {
             // The name passed here must match an endpoint configuration entry in the application's
             // configuration file.
-            myService = new DataExchangeWebServiceStub.DataExchangeWebServicePortTypeClient("DataExchangeWebServiceHttpSoap11Endpoint"); // soap üzerinden yapýlandýracaðýmýz için “DataExchangeWebServiceHttpSoap11Endpoint” isim parametresi
+            myService = new DataExchangeWebServiceStub.DataExchangeWebServicePortTypeClient("DataExchangeWebServiceHttpSoap11Endpoint"); // soap üzerinden yapılandıracağımız için “DataExchangeWebServiceHttpSoap11Endpoint” isim parametresi
 
             // The behavior is added after the client is built and before any call, because it must
             // be in place when the channel opens.
@@ -56,9 +56,9 @@ namespace DataExchangeWebService
             // service to create the same code again.
             DataExchangeWebServiceStub.ExchangeResult dxResult = myService.createAnalysisDimInfo(1,1,"ENUS", analysisDim);
             
-            bool branchResult = dxResult.successful;
+            bool wsResult = dxResult.successful;
 
-            this.TextBox1.Text = dxResult.errorMessage + "\n" + (branchResult) + "\n"+ dxResult.primaryKey;
+            this.TextBox1.Text = dxResult.errorMessage + "\n" + wsResult + "\n"+ dxResult.primaryKey;
         }
 
         protected void Button2_Click(object sender, EventArgs e)
@@ -66,8 +66,8 @@ namespace DataExchangeWebService
 
             // Renames "example1" to "example11". This call returns only a bool, with no error
             // message.
-            bool branchResult = myService.updateAnalysisDimInfoByCode(1,1 , "TRTR", "example1", "example11", "sample");
-            TextBox1.Text = ""+branchResult;
+            bool wsResult = myService.updateAnalysisDimInfoByCode(1,1 , "TRTR", "example1", "example11", "sample");
+            TextBox1.Text = ""+wsResult;
         }
 
         protected void Button3_Click(object sender, EventArgs e)
@@ -75,9 +75,9 @@ namespace DataExchangeWebService
 
             // Deletes the code that Button2 sets, so it succeeds only after that rename has run.
             DataExchangeWebServiceStub.ExchangeResult dxResult = myService.removeAnalysisDimInfoByCode(1 , 1, "TRTR", "example11");
-            string branchResult = dxResult.errorMessage;
-            bool branchSucResult = dxResult.successful;
-            TextBox1.Text = branchResult +" " + branchSucResult;
+            string errMessage = dxResult.errorMessage;
+            bool wsResult = dxResult.successful;
+            TextBox1.Text = errMessage +" " + wsResult;
         }
 
 

@@ -19,8 +19,8 @@ namespace DataExchangeWebService
             // The client is recreated on each request, and the behavior is attached here before
             // any operation opens the channel.
             myService = new DataExchangeWebServiceStub.DataExchangeWebServicePortTypeClient("DataExchangeWebServiceHttpSoap11Endpoint");
-            MyEndpointBehavior m_MyEndpointBehavior = new MyEndpointBehavior();
-            myService.Endpoint.Behaviors.Add(m_MyEndpointBehavior);
+            MyEndpointBehavior myEndpointBehavior = new MyEndpointBehavior();
+            myService.Endpoint.Behaviors.Add(myEndpointBehavior);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace DataExchangeWebService
             // Specified flag, so 8/12/2012 is actually serialized into the request.
             invoiceHeader.slipDay = 8;
             invoiceHeader.slipDaySpecified = true;
-            invoiceHeader.slipMonth = 12; ;
+            invoiceHeader.slipMonth = 12;
             invoiceHeader.slipMonthSpecified = true;
             invoiceHeader.slipYear = 2012;
             invoiceHeader.slipYearSpecified = true;
